@@ -226,22 +226,17 @@ namespace GPSMonitor
 			{
 				string filename = folder + "\\GPSMonitor.dat";
 
-				// A missing file just leaves the histories empty. The welcome message appears only
-				// when opening or deserializing throws.
-				if ( File.Exists( filename ) )
+				FileStream inFileStream = new FileStream( filename, FileMode.Open );
+				DataContractSerializer serializer = new DataContractSerializer( typeof( List<GSVData> ) );
+
+				List<GSVData> list = (List<GSVData>)serializer.ReadObject( inFileStream );
+
+				inFileStream.Close();
+
+				foreach ( GSVData d in list )
 				{
-					FileStream inFileStream = new FileStream( filename, FileMode.Open );
-					DataContractSerializer serializer = new DataContractSerializer( typeof( List<GSVData> ) );
-
-					List<GSVData> list = (List<GSVData>)serializer.ReadObject( inFileStream );
-
-					inFileStream.Close();
-
-					foreach ( GSVData d in list )
-					{
-						int prn = Remap( d.Prn );
-						gsvSat[prn].Add( d );
-					}
+					int prn = Remap( d.Prn );
+					gsvSat[prn].Add( d );
 				}
 			}
 			catch ( Exception )
@@ -465,7 +460,11 @@ namespace GPSMonitor
 			{
 				sat = Convert.ToInt16( splitData[16] );
 				if ( comboBoxGSVSelect.FindStringExact( sat.ToString( "D3" ) ) < 0 )
-					comboBoxGSVSelect.SelectedIndex = comboBoxGSVSelect.Items.Add( sat.ToString( "D3" ) );
+				{
+					prn = comboBoxGSVSelect.Items.Add( sat.ToString( "D3" ) );
+					if ( comboBoxGSVSelect.SelectedIndex < 0 )
+						comboBoxGSVSelect.SelectedIndex = prn;
+				}
 
 				prn = Remap( sat );
 				gsvSat[prn].Add( new GSVData( Convert.ToInt16( splitData[16] ),
@@ -1109,7 +1108,17 @@ namespace GPSMonitor
 
 		private void buttonSavePosition_Click(object sender, EventArgs e)
 		{
-			saveFileDialogPosition.ShowDialog();
+			if ( saveFileDialogPosition.ShowDialog() == DialogResult.OK )
+			{
+				StreamWriter file = new StreamWriter( saveFileDialogPosition.FileName );
+				file.WriteLine( labelAverageLatitude.Text );
+				file.WriteLine( labelAverageLongitude.Text );
+				file.WriteLine( labelAverageElevation.Text );
+				file.WriteLine( labelSamples.Text );
+				file.WriteLine( labelMaxDeviationLatitude.Text );
+				file.WriteLine( labelMaxDeviationLongitude.Text );
+				file.Close();
+			}
 		}
 
 		private void SaveNMEA_Click(object sender, EventArgs e)
