@@ -55,7 +55,7 @@ namespace GPSMonitor.Tests
 
 		public static string Text( Control parent, string name )
 		{
-			return parent.Controls.Find( name, true )[0].Text;
+			return Find<Control>( parent, name ).Text;
 		}
 
 		/// <summary>
