@@ -229,9 +229,9 @@ namespace GPSMonitor
 				FileStream inFileStream = new FileStream( filename, FileMode.Open );
 				DataContractSerializer serializer = new DataContractSerializer( typeof( List<GSVData> ) );
 
-				List<GSVData> list = (List<GSVData>)serializer.ReadObject( inFileStream );
-
-				inFileStream.Close();
+				List<GSVData> list;
+				using ( inFileStream )
+					list = (List<GSVData>)serializer.ReadObject( inFileStream );
 
 				foreach ( GSVData d in list )
 				{
@@ -347,8 +347,13 @@ namespace GPSMonitor
 					timerSerialRead.Enabled = false;
 				}
 			}
-			catch
+			catch ( TimeoutException )
 			{
+			}
+			catch ( Exception ex )
+			{
+				textBoxRawOutput.AppendText( "Port error: " + ex.Message + "\r\n" );
+				timerSerialRead.Enabled = false;
 			}
 		}
 
